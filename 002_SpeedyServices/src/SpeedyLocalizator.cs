@@ -1,0 +1,80 @@
+using Speedy_Services.Speedy_Soap_Service;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Speedy_Services
+{
+    /// <summary>
+    /// Caches country and site names by id, filling them from the service on a miss; each instance
+    /// holds its own cache for one language.
+    /// </summary>
+    class SpeedyLocalizator
+    {
+        private Dictionary<int, string> Countries { get; set; }
+        private Dictionary<int, string> Sites { get; set; }
+        private EPSProxy SpeedyProxy { get; set; }
+        private paramLanguage Lang { get; set; }
+
+        public SpeedyLocalizator(EPSProxy client, paramLanguage lang)
+        {
+            Countries = new Dictionary<int, string>();
+            Sites = new Dictionary<int, string>();
+
+            SpeedyProxy = client;
+            Lang = lang;
+        }
+
+        public int GetCountryIdByName(string name)
+        {
+            // Matching is a case-insensitive substring test, so the first cached entry containing
+            // the name wins; for example "ia" could match any country whose name contains it.
+            var country = Countries.FirstOrDefault(x => x.Value.ToLower().Contains(name.ToLower()));
+            // A default pair (key 0, null value) is treated as a miss.
+            if (country.Equals(default(KeyValuePair<int, string>)))
+            {
+                this.FetchCountry(name);
+                // Retries after fetching; if the service returns no match, this recursion never
+                // ends.
+                return GetCountryIdByName(name);
+            }
+            return country.Key;
+        }
+
+        public int GetSiteIdByCityName(string city, string country)
+        {
+            var countryId = this.GetCountryIdByName(country);
+            // Sites from every fetched country share one dictionary, so a matching city in a
+            // previously fetched country can be returned.
+            var site = Sites.FirstOrDefault(x => x.Value.ToLower().Contains(city.ToLower()));
+            if (site.Equals(default(KeyValuePair<int, string>)))
+            {
+                this.FetchSitesForCountry(countryId);
+                return GetSiteIdByCityName(city, country);
+            }
+            return site.Key;
+        }
+
+        private void FetchCountry(string name)
+        {
+            var resultCountries = SpeedyProxy.ListCountries(name, Lang);
+
+            for (int i = 0; i < resultCountries.Length; i++)
+            {
+                // Add throws on an id already cached, e.g. when a second search returns a country
+                // fetched earlier.
+                Countries.Add((int)resultCountries[i].countryId, resultCountries[i].name);
+            }
+        }
+        private void FetchSitesForCountry(int countryId)
+        {
+            var resultSites = SpeedyProxy.ListSitesForCountry(Lang, countryId);
+            for (int i = 0; i < resultSites.Length; i++)
+            {
+                // Refetching a country, as happens when a city is absent, adds duplicate ids and
+                // throws.
+                Sites.Add((int)resultSites[i].id, resultSites[i].name);
+            }
+        }
+    }
+}
