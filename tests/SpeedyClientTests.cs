@@ -146,5 +146,18 @@ namespace BackEnd.Tests
             Assert.False(failed.Status);
             Assert.Contains("42", failed.Message);
         }
+
+        [Fact]
+        public void AnUnknownCountryOrCityThrowsAndFailsTheBill()
+        {
+            ICourier courier = Client();
+            var atlantis = new Address { City = "Sofia", Country = "Atlantis" };
+            var nowhere = new Address { City = "Nowhere", Country = "Bulgaria" };
+            object bol;
+
+            Assert.Throws<KeyNotFoundException>(() => courier.CalculateShippingPrice(Packages(), Info, Sofia, atlantis));
+            Assert.False(courier.CreateBillofLading(Packages(), Info, Sofia, atlantis, out bol, Params).Status);
+            Assert.Throws<KeyNotFoundException>(() => Client().CalculateShippingPrice(Packages(), Info, nowhere, Sofia));
+        }
     }
 }

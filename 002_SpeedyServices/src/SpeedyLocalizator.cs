@@ -25,7 +25,7 @@ namespace Speedy_Services
             Lang = lang;
         }
 
-        public int GetCountryIdByName(string name)
+        public int GetCountryIdByName(string name, bool fetched = false)
         {
             // Matching is a case-insensitive substring test, so the first cached entry containing
             // the name wins; for example "ia" could match any country whose name contains it.
@@ -33,15 +33,18 @@ namespace Speedy_Services
             // A default pair (key 0, null value) is treated as a miss.
             if (country.Equals(default(KeyValuePair<int, string>)))
             {
+                // Looks once more after one fetch; a name the service does not know throws.
+                if (fetched)
+                {
+                    throw new KeyNotFoundException("Unknown country: " + name);
+                }
                 this.FetchCountry(name);
-                // Retries after fetching; if the service returns no match, this recursion never
-                // ends.
-                return GetCountryIdByName(name);
+                return GetCountryIdByName(name, true);
             }
             return country.Key;
         }
 
-        public int GetSiteIdByCityName(string city, string country)
+        public int GetSiteIdByCityName(string city, string country, bool fetched = false)
         {
             var countryId = this.GetCountryIdByName(country);
             // Sites from every fetched country share one dictionary, so a matching city in a
@@ -49,8 +52,12 @@ namespace Speedy_Services
             var site = Sites.FirstOrDefault(x => x.Value.ToLower().Contains(city.ToLower()));
             if (site.Equals(default(KeyValuePair<int, string>)))
             {
+                if (fetched)
+                {
+                    throw new KeyNotFoundException("Unknown city: " + city);
+                }
                 this.FetchSitesForCountry(countryId);
-                return GetSiteIdByCityName(city, country);
+                return GetSiteIdByCityName(city, country, true);
             }
             return site.Key;
         }
