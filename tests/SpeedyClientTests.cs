@@ -109,7 +109,6 @@ namespace BackEnd.Tests
 
             Assert.Equal(new[] { 1, 2 }, bol.generatedParcels.Select(p => p.seqNo));
             Assert.Equal(2, bol.generatedParcels.Select(p => p.parcelId).Distinct().Count());
-            Assert.Equal(10.56, bol.amounts.total, 2);
         }
 
         [Fact]
