@@ -54,9 +54,10 @@ namespace Example
                 Console.WriteLine("Bill of lading failed: " + status.Message);
                 return 1;
             }
-            var parcels = ((resultBOL)bol).generatedParcels;
+            var bill = (resultBOL)bol;
+            var parcels = bill.generatedParcels;
             long bolId = parcels[0].parcelId;
-            Console.WriteLine("Bill of lading " + bolId + ", total " + ((resultBOL)bol).amounts.total + ", parcels: "
+            Console.WriteLine("Bill of lading " + bolId + ", total " + bill.amounts.total + ", parcels: "
                 + string.Join(", ", parcels.Select(p => p.seqNo + ":" + p.parcelId)));
 
             var pdf = courier.CreateBolPdf(bolId);
