@@ -1,5 +1,8 @@
 using System;
+using System.Configuration.Install;
+using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using Xunit;
 using Installer = CustomActions.CustomActions;
 
@@ -37,6 +40,19 @@ namespace BackEnd.Tests
         public void GetOSVersionIsUnknownOffWindows()
         {
             Assert.Equal(Installer.OSVersion.Unknown, Installer.GetOSVersion());
+        }
+
+        [Fact]
+        public void AToolThatExitsWithAFailureCodeThrowsUnlessUninstallLeavesItUnchecked()
+        {
+            var run = typeof(Installer).GetMethod("RunCommandLineTask", BindingFlags.Instance | BindingFlags.NonPublic);
+            var installer = new Installer();
+
+            var failure = Assert.Throws<TargetInvocationException>(() => run.Invoke(installer, new object[] { "sh", "-c \"exit 3\"", ProcessWindowStyle.Hidden, true }));
+            Assert.IsType<InstallException>(failure.InnerException);
+            Assert.Contains("exited with code 3", failure.InnerException.Message);
+            run.Invoke(installer, new object[] { "sh", "-c \"exit 0\"", ProcessWindowStyle.Hidden, true });
+            run.Invoke(installer, new object[] { "sh", "-c \"exit 3\"", ProcessWindowStyle.Hidden, false });
         }
     }
 }

@@ -41,20 +41,26 @@ namespace CustomActions
         #region Helper methods
 
         /// <summary>
-        /// This blocks until the tool exits, but the exit code is never read. Callers' catch blocks
-        /// therefore only see failures to start the process, not failures reported by the tool
-        /// itself.
+        /// This blocks until the tool exits. A failure exit code is thrown unless checkExitCode is
+        /// false, so callers' catch blocks see failures reported by the tool itself as well as
+        /// failures to start the process.
         /// </summary>
-        void RunCommandLineTask(string commandFile, string arguments, ProcessWindowStyle style = ProcessWindowStyle.Hidden)
+        void RunCommandLineTask(string commandFile, string arguments, ProcessWindowStyle style = ProcessWindowStyle.Hidden, bool checkExitCode = true)
         {
-            Process process = new Process();
-            ProcessStartInfo startInfo = new ProcessStartInfo();
-            startInfo.WindowStyle = style;
-            startInfo.FileName = commandFile;
-            startInfo.Arguments = arguments;
-            process.StartInfo = startInfo;
-            process.Start();
-            process.WaitForExit();
+            using (Process process = new Process())
+            {
+                ProcessStartInfo startInfo = new ProcessStartInfo();
+                startInfo.WindowStyle = style;
+                startInfo.FileName = commandFile;
+                startInfo.Arguments = arguments;
+                process.StartInfo = startInfo;
+                process.Start();
+                process.WaitForExit();
+                if (checkExitCode && process.ExitCode != 0)
+                {
+                    throw new InstallException(commandFile + " exited with code " + process.ExitCode);
+                }
+            }
         }
 
 
@@ -73,7 +79,7 @@ namespace CustomActions
                         case (0): osVer = OSVersion.Windows95; break;
                         case (10):
                             {
-                                if (os.Version.Revision.ToString() == "2222A")
+                                if (os.Version.Build == 2222)
                                     osVer = OSVersion.Windows98SE;
                                 else
                                     osVer = OSVersion.Windows98;
@@ -110,7 +116,7 @@ namespace CustomActions
                                     case (0): osVer = OSVersion.Vista; break;
                                     case (1): osVer = OSVersion.Windows7; break;
                                     case (2): osVer = OSVersion.Windows8; break;
-                                    case (3): osVer = OSVersion.Windows2008Server; break;
+                                    case (3): osVer = OSVersion.Windows2012Server; break;
                                     default: osVer = OSVersion.Unknown; break;
                                 }
                             }
@@ -213,7 +219,7 @@ namespace CustomActions
         void GrantDirectoryPermissions(string dirName)
         {
             // IIS_WPG and ASPNET exist only on IIS 6-era systems. A missing account makes CACLS
-            // fail, but that failure is not raised.
+            // fail; that failure is logged and the next identity is still granted.
             string[] identities = { "NETWORK SERVICE", "ASPNET", "IIS_WPG" };
 
             foreach (string identity in identities)
@@ -278,10 +284,10 @@ namespace CustomActions
 
         void DeleteAssignedWebObjects()
         {
-            RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "delete apppool /apppool.name:" + WEBSITE_NAME);
+            RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "delete apppool /apppool.name:" + WEBSITE_NAME, checkExitCode: false);
             // The pool is deleted before the site. Both commands run even if the objects are
-            // absent, because appcmd failures are not detected.
-            RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "delete site " + WEBSITE_NAME);
+            // absent, because their exit codes are not checked.
+            RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "delete site " + WEBSITE_NAME, checkExitCode: false);
         }
         void RemoveWebContent()
         {
@@ -334,7 +340,7 @@ namespace CustomActions
             switch (version)
             {
                 case CustomActions.OSVersion.Windows2K3:
-                    RunCommandLineTask(Context.Parameters["setupdir"] + "Uninstall_WebSiteOnIIS6.bat", "");
+                    RunCommandLineTask(Context.Parameters["setupdir"] + "Uninstall_WebSiteOnIIS6.bat", "", checkExitCode: false);
                     break;
                 default:
                     this.DeleteAssignedWebObjects();
