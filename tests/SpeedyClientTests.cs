@@ -45,6 +45,7 @@ namespace BackEnd.Tests
     {
         static readonly Address Sofia = new Address { City = "Sofia", Country = "Bulgaria", PostCode = "1000" };
         static readonly Address Plovdiv = new Address { City = "Plovdiv", Country = "Bulgaria", PostCode = "4000", Note = "Call first" };
+        static readonly Address Athens = new Address { City = "Athens", Country = "Greece", PostCode = "10431" };
         static readonly ShipmentInfo Info = new ShipmentInfo();
         static readonly SpeedyDeliveryParams Params = new SpeedyDeliveryParams
         {
@@ -100,6 +101,8 @@ namespace BackEnd.Tests
             // 3.5 + 0.5 * 3.5 + 1; both with 20 % VAT.
             Assert.Equal(10.56m, courier.CalculateShippingPrice(Packages(), Info, Sofia, Plovdiv));
             Assert.Equal(7.5m, courier.CalculateShippingPrice(Packages(), Info, Sofia, Sofia));
+            // The stand-in refuses a site paired with another country's id.
+            Assert.Equal(10.56m, courier.CalculateShippingPrice(Packages(), Info, Athens, Sofia));
         }
 
         [Fact]
@@ -109,6 +112,8 @@ namespace BackEnd.Tests
 
             Assert.Equal(new[] { 1, 2 }, bol.generatedParcels.Select(p => p.seqNo));
             Assert.Equal(2, bol.generatedParcels.Select(p => p.parcelId).Distinct().Count());
+            object abroad;
+            Assert.True(((ICourier)Client()).CreateBillofLading(Packages(), Info, Sofia, Athens, out abroad, Params).Status);
         }
 
         [Fact]
@@ -152,11 +157,15 @@ namespace BackEnd.Tests
             ICourier courier = Client();
             var atlantis = new Address { City = "Sofia", Country = "Atlantis" };
             var nowhere = new Address { City = "Nowhere", Country = "Bulgaria" };
+            var athensInBulgaria = new Address { City = "Athens", Country = "Bulgaria" };
             object bol;
 
             Assert.Throws<KeyNotFoundException>(() => courier.CalculateShippingPrice(Packages(), Info, Sofia, atlantis));
             Assert.False(courier.CreateBillofLading(Packages(), Info, Sofia, atlantis, out bol, Params).Status);
-            Assert.Throws<KeyNotFoundException>(() => Client().CalculateShippingPrice(Packages(), Info, nowhere, Sofia));
+            // Bulgaria's sites are cached by now, and a city missing from them is looked up again.
+            Assert.Throws<KeyNotFoundException>(() => courier.CalculateShippingPrice(Packages(), Info, nowhere, Sofia));
+            courier.CalculateShippingPrice(Packages(), Info, Sofia, Athens);
+            Assert.Throws<KeyNotFoundException>(() => courier.CalculateShippingPrice(Packages(), Info, Sofia, athensInBulgaria));
         }
     }
 }

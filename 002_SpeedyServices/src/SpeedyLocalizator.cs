@@ -12,14 +12,14 @@ namespace Speedy_Services
     class SpeedyLocalizator
     {
         private Dictionary<int, string> Countries { get; set; }
-        private Dictionary<int, string> Sites { get; set; }
+        private Dictionary<int, Dictionary<int, string>> Sites { get; set; }
         private EPSProxy SpeedyProxy { get; set; }
         private paramLanguage Lang { get; set; }
 
         public SpeedyLocalizator(EPSProxy client, paramLanguage lang)
         {
             Countries = new Dictionary<int, string>();
-            Sites = new Dictionary<int, string>();
+            Sites = new Dictionary<int, Dictionary<int, string>>();
 
             SpeedyProxy = client;
             Lang = lang;
@@ -47,9 +47,10 @@ namespace Speedy_Services
         public int GetSiteIdByCityName(string city, string country, bool fetched = false)
         {
             var countryId = this.GetCountryIdByName(country);
-            // Sites from every fetched country share one dictionary, so a matching city in a
-            // previously fetched country can be returned.
-            var site = Sites.FirstOrDefault(x => x.Value.ToLower().Contains(city.ToLower()));
+            // Sites are kept by country, so only a city of the given country can match.
+            var site = Sites.ContainsKey(countryId)
+                ? Sites[countryId].FirstOrDefault(x => x.Value.ToLower().Contains(city.ToLower()))
+                : default(KeyValuePair<int, string>);
             if (site.Equals(default(KeyValuePair<int, string>)))
             {
                 if (fetched)
@@ -68,19 +69,18 @@ namespace Speedy_Services
 
             for (int i = 0; i < resultCountries.Length; i++)
             {
-                // Add throws on an id already cached, e.g. when a second search returns a country
-                // fetched earlier.
-                Countries.Add((int)resultCountries[i].countryId, resultCountries[i].name);
+                // A second search may return a country fetched earlier; its entry is replaced.
+                Countries[(int)resultCountries[i].countryId] = resultCountries[i].name;
             }
         }
         private void FetchSitesForCountry(int countryId)
         {
             var resultSites = SpeedyProxy.ListSitesForCountry(Lang, countryId);
+            // Refetching a country, as happens when a city is absent, replaces its sites.
+            Sites[countryId] = new Dictionary<int, string>();
             for (int i = 0; i < resultSites.Length; i++)
             {
-                // Refetching a country, as happens when a city is absent, adds duplicate ids and
-                // throws.
-                Sites.Add((int)resultSites[i].id, resultSites[i].name);
+                Sites[countryId].Add((int)resultSites[i].id, resultSites[i].name);
             }
         }
     }

@@ -140,12 +140,16 @@ namespace SpeedyEps
             return language == paramLanguage.BG ? bg : en;
         }
 
-        static Site FindSite(long siteId)
+        static Site FindSite(long siteId, long? countryId = null)
         {
             var site = Sites.FirstOrDefault(s => s.Id == siteId);
             if (site == null)
             {
                 throw new ArgumentException("Unknown site " + siteId + ".");
+            }
+            if (countryId != null && site.CountryId != countryId)
+            {
+                throw new ArgumentException("Site " + siteId + " is not in country " + countryId + ".");
             }
             return site;
         }
@@ -221,6 +225,8 @@ namespace SpeedyEps
         {
             Session(request.sessionId);
             var c = request.calculation;
+            FindSite(c.senderSiteId, c.senderCountryId);
+            FindSite(c.receiverSiteId, c.receiverCountryId);
             return new calculateResponse
             {
                 @return = new resultCalculation { amounts = Amounts(c.serviceTypeId, c.senderSiteId, c.receiverSiteId, c.weightDeclared, c.parcelsCount, c.fragile) }
@@ -239,7 +245,7 @@ namespace SpeedyEps
             {
                 throw new ArgumentException("The receiver has no address.");
             }
-            var amounts = Amounts(picking.serviceTypeId, account.SiteId, FindSite(picking.receiver.address.siteId).Id,
+            var amounts = Amounts(picking.serviceTypeId, account.SiteId, FindSite(picking.receiver.address.siteId, picking.receiver.address.countryId).Id,
                 picking.weightDeclared, picking.parcelsCount, picking.fragile);
             var parcels = picking.parcels ?? new paramParcelInfo[0];
             foreach (var parcel in parcels)

@@ -85,7 +85,7 @@ namespace SpeedyServices
                 fragile = Packer.IsPackingFragile(packageItems),
                 palletized = shipmentInfo.Palletized,
                 senderSiteId = senderSiteId,
-                senderCountryId = 100,
+                senderCountryId = Localizator.GetCountryIdByName(sourceAddress.Country),
                 senderPostCode = sourceAddress.PostCode,
                 senderCountryIdSpecified = true,
                 senderSiteIdSpecified = true,
@@ -150,7 +150,7 @@ namespace SpeedyServices
                             siteId = Localizator.GetSiteIdByCityName(destinationAddress.City, destinationAddress.Country),
                             postCode = destinationAddress.PostCode,
                             countryIdSpecified = true,
-                            countryId = 100,
+                            countryId = Localizator.GetCountryIdByName(destinationAddress.Country),
                             addressNote = destinationAddress.Note
                         }
                     }
