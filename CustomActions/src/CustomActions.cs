@@ -24,10 +24,9 @@ namespace CustomActions
         string errorMessage = "";
         /// <summary>
         /// The binding follows the appcmd form protocol/address:port:host, meaning all addresses on
-        /// 8080 with no host name. WEBSITE_PORT is not read here, so the two must be kept in step
-        /// by hand.
+        /// WEBSITE_PORT with no host name.
         /// </summary>
-        string webSiteBindings = @"http/*:8080:";
+        string webSiteBindings = "http/*:" + WEBSITE_PORT + ":";
 
         public CustomActions()
         {
@@ -66,10 +65,8 @@ namespace CustomActions
 
         public static OSVersion GetOSVersion()
         {
-            OperatingSystem os = null;
+            OperatingSystem os = Environment.OSVersion;
             OSVersion osVer = OSVersion.Unknown;
-
-            os = Environment.OSVersion;
 
             switch (os.Platform)
             {
@@ -134,7 +131,7 @@ namespace CustomActions
             return osVer;
         }
 
-        string EscapeIntervals(string path)
+        string QuotePath(string path)
         {
             return '"' + path + '"';
         }
@@ -205,8 +202,8 @@ namespace CustomActions
                 // For example, C:\WINDOWS\system32 becomes C:\WINDOWS\, which yields
                 // C:\WINDOWS\inf\sysoc.inf. The Replace is case-sensitive.
                 RunCommandLineTask(Environment.SystemDirectory + @"\SysOcMgr.exe",
-                                   " /i:" + EscapeIntervals(Environment.SystemDirectory.Replace("system32", "") + @"inf\sysoc.inf") +
-                                   " /u:" + EscapeIntervals(Context.Parameters["setupdir"] + "SetupIIS.Bat") + " /q");
+                                   " /i:" + QuotePath(Environment.SystemDirectory.Replace("system32", "") + @"inf\sysoc.inf") +
+                                   " /u:" + QuotePath(Context.Parameters["setupdir"] + "SetupIIS.Bat") + " /q");
 
             }
             catch (Exception ex)
@@ -268,23 +265,22 @@ namespace CustomActions
             RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "add site /name:" + WEBSITE_NAME + " /id:" +
                 WEBSITE_ID + " /bindings:\"" + webSiteBindings + "\" /physicalPath:\"" + physicalPath + "\"");
 
-            // The application pool is named with WEBSITE_NAME. This matches the pool created in
-            // CreateAppPool, which uses the same constant, so the pool must exist before this
-            // call.
-            RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "set app \"" + WEBSITE_NAME + "/\" /applicationPool:" + WEBSITE_NAME);
+            // The site is put in the APP_POOL_NAME pool that CreateAppPool creates, so the pool
+            // must exist before this call.
+            RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "set app \"" + WEBSITE_NAME + "/\" /applicationPool:" + APP_POOL_NAME);
         }
 
         void CreateAppPool()
         {
-            RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "add apppool /name:" + WEBSITE_NAME + " /managedRuntimeVersion:\"v4.0\" /managedPipelineMode:Integrated");
+            RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "add apppool /name:" + APP_POOL_NAME + " /managedRuntimeVersion:\"v4.0\" /managedPipelineMode:Integrated");
             // The pool runs as NetworkService. This is why the folder grants below include NETWORK
             // SERVICE.
-            RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "set config /section:applicationPools /[name='" + WEBSITE_NAME + "'].processModel.identityType:NetworkService");
+            RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "set config /section:applicationPools /[name='" + APP_POOL_NAME + "'].processModel.identityType:NetworkService");
         }
 
         void DeleteAssignedWebObjects()
         {
-            RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "delete apppool /apppool.name:" + WEBSITE_NAME, checkExitCode: false);
+            RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "delete apppool /apppool.name:" + APP_POOL_NAME, checkExitCode: false);
             // The pool is deleted before the site. Both commands run even if the objects are
             // absent, because their exit codes are not checked.
             RunCommandLineTask(Environment.SystemDirectory + @"\inetsrv\appcmd.exe", "delete site " + WEBSITE_NAME, checkExitCode: false);
@@ -438,7 +434,7 @@ namespace CustomActions
             // This compares the numeric enum values. Vista (11) and every later release take the
             // IIS 7 path. Windows2K3 (10) is the only supported value that reaches the IIS 6
             // branch.
-            if (Convert.ToInt32(version) >= Convert.ToInt32(OSVersion.Vista))
+            if (version >= OSVersion.Vista)
             {
                 this.RegisterASP_NET_in_IIS();
                 string webDir = this.GetWebDir();
