@@ -24,9 +24,9 @@ namespace SpeedyServices
             // The order contract takes nullable ids, so the non-nullable list is copied element by
             // element; an empty list yields an empty array.
             long?[] packageIds = new long?[BolIds.Count];
-            for (int e = 0; e < packageIds.Count(); e++)
+            for (int i = 0; i < packageIds.Length; i++)
             {
-                packageIds[e] = BolIds[e];
+                packageIds[i] = BolIds[i];
             }
             OperationStatus result = new OperationStatus() { Status = true };
             var newOrder = new Speedy_Soap_Service.paramOrder()
@@ -74,7 +74,7 @@ namespace SpeedyServices
             {
                 serviceTypeId = 113;
             }
-            Speedy_Soap_Service.paramCalculation testCalc = new Speedy_Soap_Service.paramCalculation()
+            Speedy_Soap_Service.paramCalculation calculation = new Speedy_Soap_Service.paramCalculation()
             {
                 serviceTypeId = serviceTypeId,
                 broughtToOffice = shipmentInfo.BroughtToOffice,
@@ -98,9 +98,7 @@ namespace SpeedyServices
                 parcels = Packer.CreateParcelInfos(packageItems)
             };
             // The cast to decimal throws if the returned price is null.
-            var price = SpeedyProxy.Calculate(testCalc);
-
-            return (decimal)price;
+            return (decimal)SpeedyProxy.Calculate(calculation);
         }
 
         public OperationStatus CreateBillofLading(List<Package> packageItems, ShipmentInfo info, Address sourceAddress, Address destinationAddress, out object bolResult, object courierSpecificParams)
@@ -113,7 +111,7 @@ namespace SpeedyServices
             Speedy_Soap_Service.resultBOL bolResultItem = new Speedy_Soap_Service.resultBOL();
             try
             {
-                var testBOL = new Speedy_Soap_Service.paramPicking()
+                var picking = new Speedy_Soap_Service.paramPicking()
                 {
                     serviceTypeId = parameters.ServiceTypeId,
                     backDocumentsRequest = parameters.BackDocumentsRequest,
@@ -155,7 +153,7 @@ namespace SpeedyServices
                         }
                     }
                 };
-                bolResultItem = SpeedyProxy.CreateBillOfLading(testBOL);
+                bolResultItem = SpeedyProxy.CreateBillOfLading(picking);
             }
             catch (Exception e)
             {
@@ -168,14 +166,13 @@ namespace SpeedyServices
 
         public byte[] CreateBolPdf(long bolId)
         {
-            var BolPdfParams = new Speedy_Soap_Service.paramPDF()
+            var pdfParams = new Speedy_Soap_Service.paramPDF()
             {
                 type = 10,
                 ids = new long?[] { bolId },
                 includeAutoPrintJS = true
             };
-            var result = SpeedyProxy.CreateBolPdf(BolPdfParams);
-            return result;
+            return SpeedyProxy.CreateBolPdf(pdfParams);
         }
 
         /// <summary>
@@ -192,7 +189,7 @@ namespace SpeedyServices
             int receiverSiteCode = Localizator.GetSiteIdByCityName(ReceiverCity, ReceiverCountry);
             var availableOptions = SpeedyProxy.ListServices(senderSiteCode, receiverSiteCode, senderCountryId, receiverCountryId, SenderPostCode, ReceiverPostCode);
             // The typeId cast throws for a null type id.
-            return availableOptions.Where<Speedy_Soap_Service.resultCourierServiceExt>(x => AllowedServices.Contains((int)x.typeId));
+            return availableOptions.Where(x => AllowedServices.Contains((int)x.typeId));
         }
     }
 }
